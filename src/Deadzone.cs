@@ -17,7 +17,7 @@ public class Deadzone : MonoBehaviour {
 	/// <summary>
 	/// Unity runs this as a coroutine, so the spawned Slender shows for one second before GameOver.
 	/// </summary>
-	System.Collections.IEnumerator OnTriggerEnter(Collider col) {
+	IEnumerator OnTriggerEnter(Collider col) {
 		if (col.gameObject.tag == "Player") {
 			// Slender appears at the spawn transform's position and rotation.
 			Instantiate(Slender, spawn.position, spawn.rotation);

@@ -7,7 +7,7 @@ public class DelayedMenuLoader : MonoBehaviour {
 	/// <summary>
 	/// Start runs as a coroutine: this scene shows five seconds before Menu Legend.
 	/// </summary>
-	System.Collections.IEnumerator Start () {
+	IEnumerator Start () {
 		yield return new WaitForSeconds(5); 
 		Application.LoadLevel("Menu Legend");
 		}
