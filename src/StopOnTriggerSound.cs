@@ -3,13 +3,13 @@ using UnityEngine;
 [System.Serializable]
 public class StopOnTriggerSound : MonoBehaviour {
 	public AudioClip Sound2;
-	bool hasPlayed = false;
+	bool hasStopped = false;
 
 	public void OnTriggerEnter() {
 		// Stops this object's audio on the first trigger entry only.
-		if (!hasPlayed) {
+		if (!hasStopped) {
 			audio.Stop();
-			hasPlayed = true;
+			hasStopped = true;
 		}
 	
 	}
