@@ -4,7 +4,7 @@ using UnityEngine;
 public class LoadingScreen : MonoBehaviour {
 
 	void Start () {
-		// Loads the loading scene on start, whatever this file is called.
+		// Loads the loading scene as soon as this object starts.
 		Application.LoadLevel ("loading");
 	}
 	void Update () {
